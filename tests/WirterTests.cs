@@ -9,8 +9,6 @@ using Mono.Data.Sqlite;
 using quavovo;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 public class WirterTests
 {
     Wirter form = new Wirter();
