@@ -111,8 +111,7 @@ namespace quavovo
                 try
                 {
                     // Saving only proceeds when the shared connection is closed. Each insert below
-                    // opens and closes it again, so it is closed whenever this handler ends
-                    // normally.
+                    // opens and closes it again, and an error closes it too.
                     if (connection.State == ConnectionState.Closed)
                     {
                         connection.Open();
@@ -178,6 +177,7 @@ namespace quavovo
                 {
                     // Rows inserted before the failure stay in the database, and the form is not
                     // cleared, so the user still sees the entry.
+                    connection.Close();
                     MessageBox.Show("对不起，软件发生错误，错误是：" + ex.Message, "阿琪软件");
                 }
             }

@@ -209,9 +209,13 @@ public class WirterTests
         Assert.Equal(new[] { "图片张数大于30张，请移除一些" }, Messages("button4"));
         Assert.False(File.Exists(Database));
 
-        File.WriteAllText(Database, "not a database");
+        File.WriteAllText(Database, "");
         Get<ListBox>("pic").Items.Clear();
         Assert.StartsWith("对不起，软件发生错误，错误是：", Messages("button4").Single());
         Assert.Equal("title", Get<TextBox>("textBox2").Text);
+
+        // The failed save leaves the connection closed, so the next one goes through.
+        NoDatabase();
+        Assert.Equal(new[] { "保存成功！" }, Messages("button4"));
     }
 }
