@@ -55,6 +55,7 @@ namespace quavovo
             if (this.Music.Items.Count>30)
             {
                 MessageBox.Show("音乐大于30首，请移除一些", "阿琪软件", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                look.Dispose();
                 return;
             }
             else if (this.pic.Items.Count>30)
@@ -80,6 +81,7 @@ namespace quavovo
                 look.start(); 
                 look.ShowDialog();
             }
+            look.Dispose();
         }
 
         private void button4_Click(object sender, EventArgs e)
